@@ -42,10 +42,12 @@ namespace pathDrawing
 			SPlineToolStripMenuItem1 = new ToolStripMenuItem();
 			BezierCurveToolStripMenuItem = new ToolStripMenuItem();
 			OpenEllipseToolStripMenuItem = new ToolStripMenuItem();
+			OpenEllipseInclindToolStripMenuItem = new ToolStripMenuItem();
 			ByToolStripMenuItem = new ToolStripMenuItem();
 			SplineToolStripMenuItem2 = new ToolStripMenuItem();
 			BezierCurveToolStripMenuItem1 = new ToolStripMenuItem();
 			ButComBinedDraw = new Button();
+			ButPathDraw = new Button();
 			((ISupportInitialize)PictureBox1).BeginInit();
 			MenuStrip1.SuspendLayout();
 			SuspendLayout();
@@ -120,7 +122,7 @@ namespace pathDrawing
 			// 
 			// ByPathPointToolStripMenuItem 
 			// 
-			ByPathPointToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { SPlineToolStripMenuItem1, BezierCurveToolStripMenuItem, OpenEllipseToolStripMenuItem });
+			ByPathPointToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { SPlineToolStripMenuItem1, BezierCurveToolStripMenuItem, OpenEllipseToolStripMenuItem, OpenEllipseInclindToolStripMenuItem });
 			ByPathPointToolStripMenuItem.Name = "ByPathPointToolStripMenuItem";
 			ByPathPointToolStripMenuItem.Size = new Size(151, 22);
 			ByPathPointToolStripMenuItem.Text = "byPathPoint";
@@ -142,6 +144,12 @@ namespace pathDrawing
 			OpenEllipseToolStripMenuItem.Name = "OpenEllipseToolStripMenuItem";
 			OpenEllipseToolStripMenuItem.Size = new Size(154, 22);
 			OpenEllipseToolStripMenuItem.Text = "OpenEllipse";
+			// 
+			// OpenEllipseInclindToolStripMenuItem 
+			// 
+			OpenEllipseInclindToolStripMenuItem.Name = "OpenEllipseInclindToolStripMenuItem";
+			OpenEllipseInclindToolStripMenuItem.Size = new Size(154, 22);
+			OpenEllipseInclindToolStripMenuItem.Text = "OpenEllipseInclind";
 			// 
 			// ByToolStripMenuItem 
 			// 
@@ -172,11 +180,21 @@ namespace pathDrawing
 			ButComBinedDraw.UseVisualStyleBackColor = true;
 			ButComBinedDraw.Visible = false;
 			// 
+			// ButPathDraw 
+			// 
+			ButPathDraw.Location = new Point(575, 486);
+			ButPathDraw.Name = "ButPathDraw";
+			ButPathDraw.Size = new Size(93, 30);
+			ButPathDraw.TabIndex = 9;
+			ButPathDraw.Text = "PathDraw";
+			ButPathDraw.UseVisualStyleBackColor = true;
+			// 
 			// Form1 
 			// 
 			AutoScaleDimensions = new SizeF(6.0F, 12.0F);
 			AutoScaleMode = AutoScaleMode.Font;
 			ClientSize = new Size(987, 550);
+			Controls.Add(ButPathDraw);
 			Controls.Add(ButComBinedDraw);
 			Controls.Add(Lblxy);
 			Controls.Add(ListBox1);
@@ -466,6 +484,27 @@ namespace pathDrawing
 			}
 		}
 
+		private ToolStripMenuItem _OpenEllipseInclindToolStripMenuItem;
+
+		internal virtual ToolStripMenuItem OpenEllipseInclindToolStripMenuItem {
+			[DebuggerNonUserCode()]
+			get {
+				return _OpenEllipseInclindToolStripMenuItem;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set {
+				EventHandler handler =  OpenEllipseInclindToolStripMenuItem_Click;
+				if (_OpenEllipseInclindToolStripMenuItem != null) {
+					_OpenEllipseInclindToolStripMenuItem.Click -= handler;
+				}
+				_OpenEllipseInclindToolStripMenuItem = value;
+				if (_OpenEllipseInclindToolStripMenuItem != null) {
+					_OpenEllipseInclindToolStripMenuItem.Click += handler;
+				}
+			}
+		}
+
 		private Button _ButComBinedDraw;
 
 		internal virtual Button ButComBinedDraw {
@@ -483,6 +522,27 @@ namespace pathDrawing
 				_ButComBinedDraw = value;
 				if (_ButComBinedDraw != null) {
 					_ButComBinedDraw.Click += handler;
+				}
+			}
+		}
+
+		private Button _ButPathDraw;
+
+		internal virtual Button ButPathDraw {
+			[DebuggerNonUserCode()]
+			get {
+				return _ButPathDraw;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set {
+				EventHandler handler =  ButPathDraw_Click;
+				if (_ButPathDraw != null) {
+					_ButPathDraw.Click -= handler;
+				}
+				_ButPathDraw = value;
+				if (_ButPathDraw != null) {
+					_ButPathDraw.Click += handler;
 				}
 			}
 		}

@@ -41,6 +41,15 @@ namespace pathDrawing
 		private float xRight;
 		private float yBottom;
 
+		private void Form1_Load(object sender, EventArgs e)
+		{
+			// 7 points (3n+1, so DrawBeziers takes them) with X from 2 to 10 in a wave
+			ptsOrg = new PointF[] { new PointF(2.0F, 2.0F), new PointF(3.0F, 6.0F), new PointF(4.5F, 1.0F), new PointF(6.0F, 5.0F), new PointF(7.5F, 1.5F), new PointF(9.0F, 6.0F), new PointF(10.0F, 3.0F) };
+			// the bounds let the mouse show user units before anything is drawn
+			Point[] ptsApi = null;
+			PtsData_Bounds(PictureBox1, ptsOrg, ref ptsApi);
+		}
+
 		private void ButPathDraw_Click(object sender, EventArgs e)
 		{
 			myPen = Pens.Green;
@@ -205,6 +214,18 @@ namespace pathDrawing
 		}
 
 		private void ButptsOnSpline_Click(object sender, EventArgs e)
+		{
+			DrawSpline_getPixel();
+		}
+		private void DrawSpline_getPixel()
+		{
+			DrawPath_getPixel(false);
+		}
+		private void DrawBezier_getPixel()
+		{
+			DrawPath_getPixel(true);
+		}
+		private void DrawPath_getPixel(bool isBezier)
 		 {
 			 myPen = Pens.Green;
 			 myBmp = new Bitmap(PictureBox1.Size.Width, PictureBox1.Size.Height);
@@ -229,7 +250,10 @@ namespace pathDrawing
 			 float tension = 0.5f;
 
 			 //draw spline begins
-			newPath.AddCurve(ptsApi, tension);
+			if (isBezier)
+				newPath.AddBeziers(ptsApi);
+			else
+				newPath.AddCurve(ptsApi, tension);
 
 			 //draw surrounding rectangle	in apiPt
 			 RectangleF aa = newPath.GetBounds();
@@ -252,9 +276,9 @@ namespace pathDrawing
 				 int iLimt=Convert.ToInt32(Math.Round(aa.Width + aa.X)) - 2;
 				k = iLimit;
 				while (k <= iLimt) {
-					// Every pixel that differs from the background counts, including the blue
-					// point markers inside the bounds.
-					if (!(myBmp.GetPixel(k, j) == bgColor)) {
+					// Every pixel that differs from the background counts, except those of the
+					// blue point markers, so only the curve's own pixels are listed.
+					if (!(myBmp.GetPixel(k, j) == bgColor) && myBmp.GetPixel(k, j).ToArgb() != Color.Blue.ToArgb()) {
 						ptsSplineUser = new PointF[apiSpline + 1];
 						ptsSplineUser[apiSpline] =  ptConvertToUser(PictureBox1, xLeft, xRight, yTop, yBottom,k,j);
 						 ListBox1.Items.Add(" x=" + Conversions.ToString(k) + " ;y=" + Conversions.ToString(j) + " ;xuser= " + Conversions.ToString(ptsSplineUser[apiSpline].X) + " ;yuser=" + Conversions.ToString(ptsSplineUser[apiSpline].Y));
@@ -435,6 +459,75 @@ namespace pathDrawing
 		private void OpenEllipseInclindToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			DrawEllipseInclind_Flatten();
+		}
+
+		private void DrawSpline_Flatten()
+		{
+			DrawPath_Flatten((aPath, ptsApi) => aPath.AddCurve(ptsApi));
+		}
+		private void DrawBezier_Flatten()
+		{
+			DrawPath_Flatten((aPath, ptsApi) => aPath.AddBeziers(ptsApi));
+		}
+		private void DrawEllipse_Flatten()
+		{
+			DrawPath_Flatten(AddEllipseOfPoints);
+		}
+		private void DrawEllipseInclind_Flatten()
+		{
+			DrawPath_Flatten((aPath, ptsApi) => {
+				AddEllipseOfPoints(aPath, ptsApi);
+				RectangleF aa = aPath.GetBounds();
+				PointF ptCentre = new PointF(aa.X + aa.Width / 2, aa.Y + aa.Height / 2);
+				aPath.Flatten();
+				PointF[] ptsX = aPath.PathPoints;
+				int k = 0;
+				while (k <= Information.UBound(ptsX, 1)) {
+					// Rotate turns about the origin, so each vertex is shifted to the centre and back.
+					PointF ptTurned = Rotate(new PointF(ptsX[k].X - ptCentre.X, ptsX[k].Y - ptCentre.Y), 30.0F);
+					ptsX[k] = new PointF(ptTurned.X + ptCentre.X, ptTurned.Y + ptCentre.Y);
+					k = k + 1;
+				}
+				aPath.Reset();
+				aPath.AddPolygon(ptsX);
+			});
+		}
+		private void AddEllipseOfPoints(GraphicsPath aPath, Point[] ptsApi)
+		{
+			// the ellipse fills the rectangle that the points span in pixels
+			GraphicsPath ptsSpan = new GraphicsPath();
+			ptsSpan.AddLines(ptsApi);
+			aPath.AddEllipse(ptsSpan.GetBounds());
+		}
+		/// <summary> draws the path that addPath builds from the points in pixels, flattens it,
+		/// marks and numbers its vertices and stakes them from the baseline (0, 0) to the first point</summary>
+		private void DrawPath_Flatten(Action<GraphicsPath, Point[]> addPath)
+		{
+			Point[] ptsApi = null;
+			myBmp = new Bitmap(PictureBox1.Size.Width, PictureBox1.Size.Height);
+			myBmpGraphics = Graphics.FromImage(myBmp);
+			PtsData_Bounds(PictureBox1, ptsOrg, ref ptsApi);
+
+			GraphicsPath aGraph = new GraphicsPath();
+			addPath(aGraph, ptsApi);
+			myBmpGraphics.DrawPath(new Pen(Color.Red, 1), aGraph);
+			aGraph.Flatten();
+			PointF[] ptsX = aGraph.PathPoints;
+			PointF[] ptsPathUser = new PointF[ptsX.Length];
+			int k = 0;
+			while (k <= Information.UBound(ptsX, 1)) {
+				ptsPathUser[k] = ptConvertToUser(PictureBox1, xLeft, xRight, yTop, yBottom, Point.Round(ptsX[k]));
+				myBmpGraphics.DrawEllipse(Pens.Green, ptsX[k].X, ptsX[k].Y, 1, 1);
+				myBmpGraphics.DrawString(Conversions.ToString(k), this.Font, new SolidBrush(Color.Black), ptsX[k].X + 10, ptsX[k].Y);
+				k = k + 1;
+			}
+			PictureBox1.Image = myBmp;
+
+			PointF[] ptsBaseLineAPI = { ptConvertToPix(PictureBox1, xLeft, xRight, yTop, yBottom, 0.0F, 0.0F), ptConvertToPix(PictureBox1, xLeft, xRight, yTop, yBottom, ptsOrg[0].X, ptsOrg[0].Y) };
+			double[] Ldist = null;
+			double[] angsIncl = null;
+			double[] angsPtI = null;
+			Stake(PictureBox1, ptsPathUser, ptsBaseLineAPI, ref Ldist, ref angsIncl, ref angsPtI);
 		}
 
 		private void ButComBinedDraw_Click(object sender, EventArgs e)
