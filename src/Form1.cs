@@ -499,29 +499,16 @@ namespace pathDrawing
 			ptsSpan.AddLines(ptsApi);
 			aPath.AddEllipse(ptsSpan.GetBounds());
 		}
-		/// <summary> draws the path that addPath builds from the points in pixels, flattens it,
-		/// marks and numbers its vertices and stakes them from the baseline (0, 0) to the first point</summary>
+		/// <summary> stakes the vertices of the flattened path from the baseline (0, 0) to the first point</summary>
 		private void DrawPath_Flatten(Action<GraphicsPath, Point[]> addPath)
 		{
-			Point[] ptsApi = null;
-			myBmp = new Bitmap(PictureBox1.Size.Width, PictureBox1.Size.Height);
-			myBmpGraphics = Graphics.FromImage(myBmp);
-			PtsData_Bounds(PictureBox1, ptsOrg, ref ptsApi);
-
-			GraphicsPath aGraph = new GraphicsPath();
-			addPath(aGraph, ptsApi);
-			myBmpGraphics.DrawPath(new Pen(Color.Red, 1), aGraph);
-			aGraph.Flatten();
-			PointF[] ptsX = aGraph.PathPoints;
+			PointF[] ptsX = DrawFlattenedPath(addPath);
 			PointF[] ptsPathUser = new PointF[ptsX.Length];
 			int k = 0;
 			while (k <= Information.UBound(ptsX, 1)) {
 				ptsPathUser[k] = ptConvertToUser(PictureBox1, xLeft, xRight, yTop, yBottom, Point.Round(ptsX[k]));
-				myBmpGraphics.DrawEllipse(Pens.Green, ptsX[k].X, ptsX[k].Y, 1, 1);
-				myBmpGraphics.DrawString(Conversions.ToString(k), this.Font, new SolidBrush(Color.Black), ptsX[k].X + 10, ptsX[k].Y);
 				k = k + 1;
 			}
-			PictureBox1.Image = myBmp;
 
 			PointF[] ptsBaseLineAPI = { ptConvertToPix(PictureBox1, xLeft, xRight, yTop, yBottom, 0.0F, 0.0F), ptConvertToPix(PictureBox1, xLeft, xRight, yTop, yBottom, ptsOrg[0].X, ptsOrg[0].Y) };
 			double[] Ldist = null;
@@ -529,30 +516,20 @@ namespace pathDrawing
 			double[] angsPtI = null;
 			Stake(PictureBox1, ptsPathUser, ptsBaseLineAPI, ref Ldist, ref angsIncl, ref angsPtI);
 		}
-
-		private void ButComBinedDraw_Click(object sender, EventArgs e)
+		/// <summary> draws the path that addPath builds from the points in pixels, flattens it, marks and
+		/// numbers its vertices, shows the picture and returns the vertices in pixels</summary>
+		private PointF[] DrawFlattenedPath(Action<GraphicsPath, Point[]> addPath)
 		{
-
-			//================  drawing comcinated methods     ========================
 			//plan draw 
 			Point[] ptsApi = null;
-			myPen = Pens.Green;
 			myBmp = new Bitmap(PictureBox1.Size.Width, PictureBox1.Size.Height);
 			myBmpGraphics = Graphics.FromImage(myBmp);
-
-			// obtain background color by getPixel()
-			Color bgColor = myBmp.GetPixel(1, 1);
 
 			//get api from base ptOrg
 			PtsData_Bounds(PictureBox1, ptsOrg, ref ptsApi);
 
-			//--------2 IN 1
 			GraphicsPath aGraph = new GraphicsPath();
-			aGraph.AddLine(30, 30, 200, 200);
-			// A tension of 0 makes the curve a polyline through ptsApi, and the polygon then
-			// closes the same points.
-			aGraph.AddCurve(ptsApi, 0f);
-			aGraph.AddPolygon(ptsApi);
+			addPath(aGraph, ptsApi);
 			myBmpGraphics.DrawPath(new Pen(Color.Red, 1), aGraph);
 			// Flatten turns the curve segments into line segments, so PathPoints holds only
 			// vertices along the drawn shape.
@@ -560,7 +537,6 @@ namespace pathDrawing
 			PointF[] ptsX = aGraph.PathPoints;
 			int k = 0;
 			while (k <= Information.UBound(ptsX, 1)) {
-				ListBox1.Items.Add("x= " + Conversions.ToString(ptsX[k].X) + ";" + Conversions.ToString(ptsX[k].Y));
 				myBmpGraphics.DrawEllipse(Pens.Green, ptsX[k].X, ptsX[k].Y, 1, 1);
 
 				// Each vertex is labelled with its index, 10 pixels to the right, matching the
@@ -569,6 +545,28 @@ namespace pathDrawing
 				k = k + 1;
 			}
 			PictureBox1.Image = myBmp;
+			return ptsX;
+		}
+
+		private void ButComBinedDraw_Click(object sender, EventArgs e)
+		{
+
+			//================  drawing comcinated methods     ========================
+			myPen = Pens.Green;
+
+			//--------2 IN 1
+			PointF[] ptsX = DrawFlattenedPath((aGraph, ptsApi) => {
+				aGraph.AddLine(30, 30, 200, 200);
+				// A tension of 0 makes the curve a polyline through ptsApi, and the polygon then
+				// closes the same points.
+				aGraph.AddCurve(ptsApi, 0f);
+				aGraph.AddPolygon(ptsApi);
+			});
+			int k = 0;
+			while (k <= Information.UBound(ptsX, 1)) {
+				ListBox1.Items.Add("x= " + Conversions.ToString(ptsX[k].X) + ";" + Conversions.ToString(ptsX[k].Y));
+				k = k + 1;
+			}
 
 		}
 	}
