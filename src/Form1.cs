@@ -278,7 +278,8 @@ namespace pathDrawing
 				while (k <= iLimt) {
 					// Every pixel that differs from the background counts, except those of the
 					// blue point markers, so only the curve's own pixels are listed.
-					if (!(myBmp.GetPixel(k, j) == bgColor) && myBmp.GetPixel(k, j).ToArgb() != Color.Blue.ToArgb()) {
+					Color pixColor = myBmp.GetPixel(k, j);
+					if (!(pixColor == bgColor) && pixColor.ToArgb() != Color.Blue.ToArgb()) {
 						ptsSplineUser = new PointF[apiSpline + 1];
 						ptsSplineUser[apiSpline] =  ptConvertToUser(PictureBox1, xLeft, xRight, yTop, yBottom,k,j);
 						 ListBox1.Items.Add(" x=" + Conversions.ToString(k) + " ;y=" + Conversions.ToString(j) + " ;xuser= " + Conversions.ToString(ptsSplineUser[apiSpline].X) + " ;yuser=" + Conversions.ToString(ptsSplineUser[apiSpline].Y));
