@@ -92,7 +92,7 @@ public class Form1Tests : IDisposable
 	}
 
 	[Fact]
-	public void SplineByPathPointStakesEveryDataPoint()
+	public void SplineByPathPointStakesEveryDataPointFromTheBaseline()
 	{
 		List<PointF> path = Staked(form.SPlineToolStripMenuItem1);
 		Assert.True(path.Count > 20);
@@ -100,6 +100,10 @@ public class Form1Tests : IDisposable
 		Assert.True(Near(path[path.Count - 1], 10, 3));
 		Assert.True(OnPath(path, 3, 6) && OnPath(path, 4.5F, 1) && OnPath(path, 9, 6));
 		Assert.True(Count((Bitmap)form.PictureBox1.Image, Color.Red) > 300);
+		List<PointF> baseLine = Listed(@"^pt_ \d+ ;baseLine= (\S+);(\S+)$");
+		Assert.True(Near(baseLine[0], 0, 0) && Near(baseLine[1], 2, 2));
+		// the first staked point is the baseline's end: 2.83 from the origin, angle 0
+		Assert.Contains(form.ListBox1.Items.Cast<object>(), i => Regex.IsMatch(i.ToString(), @"^ pt_ 0 ;.* ;ldist= 2\.8\d* ;ang= 0 "));
 	}
 
 	[Fact]
@@ -110,16 +114,6 @@ public class Form1Tests : IDisposable
 		Assert.True(OnPath(path, 6, 5));
 		Assert.True(Near(path[path.Count - 1], 10, 3));
 		Assert.False(OnPath(path, 3, 6));
-	}
-
-	[Fact]
-	public void StakeListsBaselineAndDistanceFromOrigin()
-	{
-		form.SPlineToolStripMenuItem1.PerformClick();
-		List<PointF> baseLine = Listed(@"^pt_ \d+ ;baseLine= (\S+);(\S+)$");
-		Assert.True(Near(baseLine[0], 0, 0) && Near(baseLine[1], 2, 2));
-		// the first staked point is the baseline's end: 2.83 from the origin, angle 0
-		Assert.Contains(form.ListBox1.Items.Cast<object>(), i => Regex.IsMatch(i.ToString(), @"^ pt_ 0 ;.* ;ldist= 2\.8\d* ;ang= 0 "));
 	}
 
 	[Fact]
