@@ -66,6 +66,8 @@ namespace pathDrawing
 			aGraphicsPath.AddEllipse(20,20,20,40);
 			aGraphicsPath.AddBezier(30,60,70,60,50,30,100,10);
 			myGraphics.DrawPath(myPen,aGraphicsPath );
+			aGraphicsPath.Dispose();
+			myGraphics.Dispose();
 		}
 		/// <summary> coordinate of 2 boundary point(left bottom, Right Top)
 		/// each axis is extended by 45 percent of its largest absolute value
@@ -178,9 +180,14 @@ namespace pathDrawing
 				// Tension runs 0, 0.2, 0.4, 0.6, 0.8 and 1.0 across the six passes. Tension 0
 				// draws straight segments between the points.
 				myGraphics.DrawCurve(newPen, ptsApi,(float) ( ipen * 0.2));
+				if (mPen is null)
+					newPen.Dispose();
 				ipen = ipen + 1;
 			} while (ipen <= 5);
 			
+			myBmpGraphics.Dispose();
+			myBmp.Dispose();
+			myGraphics.Dispose();
 
 		}
 		private void DrawBezierA(PictureBox Canvas, Pen mPen, PointF[] ptsOrgIn)
@@ -210,6 +217,11 @@ namespace pathDrawing
 			// GDI+ DrawBeziers needs 3n+1 points, that is a start point plus three points for each
 			// segment, so the point count of ptsOrg must fit that form.
 			myGraphics.DrawBeziers(newPen, ptsApi);
+			if (Information.IsNothing(mPen))
+				newPen.Dispose();
+			myBmpGraphics.Dispose();
+			myBmp.Dispose();
+			myGraphics.Dispose();
 
 		}
 
@@ -258,7 +270,7 @@ namespace pathDrawing
 			 //draw surrounding rectangle	in apiPt
 			 RectangleF aa = newPath.GetBounds();
 			 // The bounding rectangle is drawn onto the same bitmap that is scanned below.
-			 myBmpGraphics.DrawRectangle(new Pen(Color.Green, 1), (int)Math.Round(aa.X), (int)Math.Round(aa.Y), (int)Math.Round(aa.Width), (int)Math.Round(aa.Height));
+			 myBmpGraphics.DrawRectangle(Pens.Green, (int)Math.Round(aa.X), (int)Math.Round(aa.Y), (int)Math.Round(aa.Width), (int)Math.Round(aa.Height));
 
 			 myBmpGraphics.DrawPath(myPen, newPath);
 			 //when pixval not equalto bg value ie new val, reocrd it in arry
@@ -280,7 +292,7 @@ namespace pathDrawing
 					// blue point markers, so only the curve's own pixels are listed.
 					Color pixColor = myBmp.GetPixel(k, j);
 					if (!(pixColor == bgColor) && pixColor.ToArgb() != Color.Blue.ToArgb()) {
-						ptsSplineUser = new PointF[apiSpline + 1];
+						Array.Resize(ref ptsSplineUser, apiSpline + 1);
 						ptsSplineUser[apiSpline] =  ptConvertToUser(PictureBox1, xLeft, xRight, yTop, yBottom,k,j);
 						 ListBox1.Items.Add(" x=" + Conversions.ToString(k) + " ;y=" + Conversions.ToString(j) + " ;xuser= " + Conversions.ToString(ptsSplineUser[apiSpline].X) + " ;yuser=" + Conversions.ToString(ptsSplineUser[apiSpline].Y));
 
@@ -290,6 +302,8 @@ namespace pathDrawing
 				}
 				j= j + 1;
 			}
+			 newPath.Dispose();
+			 myBmpGraphics.Dispose();
 			 PictureBox1.Image = myBmp;
 
 		}
@@ -451,8 +465,8 @@ namespace pathDrawing
 		}
 		private PointF Rotate(PointF pt, float theta)
 		{
-			float xlocation = (int)Math.Round(pt.X * Math.Cos(theta * Ra) - pt.Y * Math.Sin(theta * Ra));
-			float ylocation = (int)Math.Round(pt.Y * Math.Cos(theta * Ra) + pt.X * Math.Sin(theta * Ra));
+			float xlocation = (float)(pt.X * Math.Cos(theta * Ra) - pt.Y * Math.Sin(theta * Ra));
+			float ylocation = (float)(pt.Y * Math.Cos(theta * Ra) + pt.X * Math.Sin(theta * Ra));
 			PointF p = new PointF(xlocation, ylocation);
 			return p;
 		}
@@ -499,6 +513,7 @@ namespace pathDrawing
 			GraphicsPath ptsSpan = new GraphicsPath();
 			ptsSpan.AddLines(ptsApi);
 			aPath.AddEllipse(ptsSpan.GetBounds());
+			ptsSpan.Dispose();
 		}
 		/// <summary> stakes the vertices of the flattened path from the baseline (0, 0) to the first point</summary>
 		private void DrawPath_Flatten(Action<GraphicsPath, Point[]> addPath)
@@ -531,7 +546,7 @@ namespace pathDrawing
 
 			GraphicsPath aGraph = new GraphicsPath();
 			addPath(aGraph, ptsApi);
-			myBmpGraphics.DrawPath(new Pen(Color.Red, 1), aGraph);
+			myBmpGraphics.DrawPath(Pens.Red, aGraph);
 			// Flatten turns the curve segments into line segments, so PathPoints holds only
 			// vertices along the drawn shape.
 			aGraph.Flatten();
@@ -542,9 +557,11 @@ namespace pathDrawing
 
 				// Each vertex is labelled with its index, 10 pixels to the right, matching the
 				// order printed in the list.
-				myBmpGraphics.DrawString(Conversions.ToString(k), this.Font, new SolidBrush(Color.Black), ptsX[k].X + 10, ptsX[k].Y);
+				myBmpGraphics.DrawString(Conversions.ToString(k), this.Font, Brushes.Black, ptsX[k].X + 10, ptsX[k].Y);
 				k = k + 1;
 			}
+			aGraph.Dispose();
+			myBmpGraphics.Dispose();
 			PictureBox1.Image = myBmp;
 			return ptsX;
 		}
