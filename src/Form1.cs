@@ -157,22 +157,22 @@ namespace pathDrawing
 					// six curves.
 					switch (ipen) {
 					    case 0:
-						    newPen = new Pen(Color.Red, 1);
+						    newPen = Pens.Red;
 						    break;
 					    case 1:
-						    newPen = new Pen(Color.Green, 1);
+						    newPen = Pens.Green;
 						    break;
 					    case 2:
-						    newPen = new Pen(Color.Blue, 1);
+						    newPen = Pens.Blue;
 						    break;
 					    case 3:
-						    newPen = new Pen(Color.Cyan, 1);
+						    newPen = Pens.Cyan;
 						    break;
 					    case 4:
-						    newPen = new Pen(Color.Violet);
+						    newPen = Pens.Violet;
 						    break;
 					    case 5:
-						    newPen = new Pen(Color.Magenta);
+						    newPen = Pens.Magenta;
 						    break;
 					}
 				}
@@ -180,8 +180,6 @@ namespace pathDrawing
 				// Tension runs 0, 0.2, 0.4, 0.6, 0.8 and 1.0 across the six passes. Tension 0
 				// draws straight segments between the points.
 				myGraphics.DrawCurve(newPen, ptsApi,(float) ( ipen * 0.2));
-				if (mPen is null)
-					newPen.Dispose();
 				ipen = ipen + 1;
 			} while (ipen <= 5);
 			
@@ -210,15 +208,13 @@ namespace pathDrawing
 
 			Pen newPen = null;
 			if (Information.IsNothing(mPen)) {
-				newPen = new Pen(Color.Red, 1);
+				newPen = Pens.Red;
 			} else {
 				newPen = mPen;
 			}
 			// GDI+ DrawBeziers needs 3n+1 points, that is a start point plus three points for each
 			// segment, so the point count of ptsOrg must fit that form.
 			myGraphics.DrawBeziers(newPen, ptsApi);
-			if (Information.IsNothing(mPen))
-				newPen.Dispose();
 			myBmpGraphics.Dispose();
 			myBmp.Dispose();
 			myGraphics.Dispose();
