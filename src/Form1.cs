@@ -264,9 +264,9 @@ namespace pathDrawing
 				newPath.AddCurve(ptsApi, tension);
 
 			 //draw surrounding rectangle	in apiPt
-			 RectangleF aa = newPath.GetBounds();
+			 RectangleF pathBounds = newPath.GetBounds();
 			 // The bounding rectangle is drawn onto the same bitmap that is scanned below.
-			 myBmpGraphics.DrawRectangle(Pens.Green, (int)Math.Round(aa.X), (int)Math.Round(aa.Y), (int)Math.Round(aa.Width), (int)Math.Round(aa.Height));
+			 myBmpGraphics.DrawRectangle(Pens.Green, (int)Math.Round(pathBounds.X), (int)Math.Round(pathBounds.Y), (int)Math.Round(pathBounds.Width), (int)Math.Round(pathBounds.Height));
 
 			 myBmpGraphics.DrawPath(myPen, newPath);
 			 //when pixval not equalto bg value ie new val, reocrd it in arry
@@ -276,14 +276,14 @@ namespace pathDrawing
 			 
 			 // The scan starts 2 pixels inside the bounds on every side so the rectangle outline
 			 // is not counted as curve pixels.
-			 int j = Convert.ToInt32(Math.Round(aa.Y)) + 2;
-			 int jLimit = Convert.ToInt32(Math.Round(aa.Height + aa.Y)) - 2;
+			 int j = Convert.ToInt32(Math.Round(pathBounds.Y)) + 2;
+			 int jLimit = Convert.ToInt32(Math.Round(pathBounds.Height + pathBounds.Y)) - 2;
 			 while (j <= jLimit) {
 
-				 int iLimit = Convert.ToInt32(Math.Round(aa.X)) + 2;
-				 int iLimt=Convert.ToInt32(Math.Round(aa.Width + aa.X)) - 2;
-				k = iLimit;
-				while (k <= iLimt) {
+				 int iStart = Convert.ToInt32(Math.Round(pathBounds.X)) + 2;
+				 int iLimit=Convert.ToInt32(Math.Round(pathBounds.Width + pathBounds.X)) - 2;
+				k = iStart;
+				while (k <= iLimit) {
 					// Every pixel that differs from the background counts, except those of the
 					// blue point markers, so only the curve's own pixels are listed.
 					Color pixColor = myBmp.GetPixel(k, j);
@@ -488,8 +488,8 @@ namespace pathDrawing
 		{
 			DrawPath_Flatten((aPath, ptsApi) => {
 				AddEllipseOfPoints(aPath, ptsApi);
-				RectangleF aa = aPath.GetBounds();
-				PointF ptCentre = new PointF(aa.X + aa.Width / 2, aa.Y + aa.Height / 2);
+				RectangleF pathBounds = aPath.GetBounds();
+				PointF ptCentre = new PointF(pathBounds.X + pathBounds.Width / 2, pathBounds.Y + pathBounds.Height / 2);
 				aPath.Flatten();
 				PointF[] ptsX = aPath.PathPoints;
 				int k = 0;
