@@ -338,16 +338,16 @@ namespace pathDrawing
 
 			//one of angles on [0] is 90 degree
 			int limit = ptsPathUser.Length - 1;
-			int i11 = 0;
+			int iBase = 0;
 			// The baseline is always exactly two points, [0] as start and [1] as end, converted
 			// from pixels to user units.
 			do {
 				//convert api to user coordinate starting point
-				ptBaseLineUser[i11] = ptConvertToUser(canvas, xLeft, xRight, yTop, yBottom, (int)Math.Round(ptsBaseLineAPI[i11].X),
-					(int)Math.Round(ptsBaseLineAPI[i11].Y));
-				ListBox1.Items.Add("pt_ " + Conversions.ToString(i11) + " ;baseLine= " + Conversions.ToString(ptBaseLineUser[i11].X) + ";" + Conversions.ToString(ptBaseLineUser[i11].Y));
-				i11 = i11 + 1;
-			} while (i11 <= 1);
+				ptBaseLineUser[iBase] = ptConvertToUser(canvas, xLeft, xRight, yTop, yBottom, (int)Math.Round(ptsBaseLineAPI[iBase].X),
+					(int)Math.Round(ptsBaseLineAPI[iBase].Y));
+				ListBox1.Items.Add("pt_ " + Conversions.ToString(iBase) + " ;baseLine= " + Conversions.ToString(ptBaseLineUser[iBase].X) + ";" + Conversions.ToString(ptBaseLineUser[iBase].Y));
+				iBase = iBase + 1;
+			} while (iBase <= 1);
 
 			//calculate 2 vectors
 			a = ptBaseLineUser[1].X - ptBaseLineUser[0].X;
