@@ -379,7 +379,7 @@ namespace pathDrawing
 
 				Ldist[i] = d1;
 
-				ListBox1.Items.Add(" pt_ " + Conversions.ToString(i) + " ;X= " + Conversions.ToString(Math.Round((double)ptsPathUser[i].X, 5)) + " ;Y= " + Conversions.ToString(Math.Round((double)ptsPathUser[i].Y, 5)) + " ;ldist= " + Conversions.ToString(Math.Round(Ldist[i], 5)) + " ;ang= " + Conversions.ToString(Math.Round(angsIncl[i], 5)) + " ;angPtI= " + Conversions.ToString(Math.Round(angsPtI[i], 5)));
+				ListBox1.Items.Add(" pt_ " + Conversions.ToString(i) + " ;X= " + Conversions.ToString(Math.Round(ptsPathUser[i].X, 5)) + " ;Y= " + Conversions.ToString(Math.Round(ptsPathUser[i].Y, 5)) + " ;ldist= " + Conversions.ToString(Math.Round(Ldist[i], 5)) + " ;ang= " + Conversions.ToString(Math.Round(angsIncl[i], 5)) + " ;angPtI= " + Conversions.ToString(Math.Round(angsPtI[i], 5)));
 
 				i = i + 1;
 			}
@@ -388,7 +388,7 @@ namespace pathDrawing
 		private void PictureBox1_MouseMove(object sender, MouseEventArgs e)
 		{
 			PointF X_Y_User = ptConvertToUser(PictureBox1, xLeft, xRight, yTop, yBottom, e.X, e.Y);
-			Lblxy.Text = " X_pix= " + Conversions.ToString(e.X) + " Y_pix= " + Conversions.ToString(e.Y) + " ;xuser= " + Conversions.ToString(Math.Round((double)X_Y_User.X, 5)) + ";yuser= " + Conversions.ToString(Math.Round((double)X_Y_User.Y, 5));
+			Lblxy.Text = " X_pix= " + Conversions.ToString(e.X) + " Y_pix= " + Conversions.ToString(e.Y) + " ;xuser= " + Conversions.ToString(Math.Round(X_Y_User.X, 5)) + ";yuser= " + Conversions.ToString(Math.Round(X_Y_User.Y, 5));
 		}
 		// Factory functions which return a new point specified from the existing point
 		public PointF ptConvertToUser(PictureBox canvas, float xLeft, float xRight, float yTop, float yBottom, int xPix, int yPix)
@@ -456,15 +456,13 @@ namespace pathDrawing
 			// frame. For (10, 0) at 90 degrees the result is (0, 10).
 			int xlocation = (int)Math.Round(Pt.X * Math.Cos(theta * Ra) - Pt.Y * Math.Sin(theta * Ra));
 			int ylocation = (int)Math.Round(Pt.Y * Math.Cos(theta * Ra) + Pt.X * Math.Sin(theta * Ra));
-			Point p = new Point(xlocation, ylocation);
-			return p;
+			return new Point(xlocation, ylocation);
 		}
 		private PointF Rotate(PointF pt, float theta)
 		{
 			float xlocation = (float)(pt.X * Math.Cos(theta * Ra) - pt.Y * Math.Sin(theta * Ra));
 			float ylocation = (float)(pt.Y * Math.Cos(theta * Ra) + pt.X * Math.Sin(theta * Ra));
-			PointF p = new PointF(xlocation, ylocation);
-			return p;
+			return new PointF(xlocation, ylocation);
 		}
 
 		private void OpenEllipseInclindToolStripMenuItem_Click(object sender, EventArgs e)
